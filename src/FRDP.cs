@@ -65,14 +65,14 @@ namespace RDP_beschleunigen
         {
           
             // A hidden window style keeps a console window from appearing while netsh runs.
-            ProcessStartInfo processStartInfo1 = new ProcessStartInfo("netsh.exe ", "interface tcp set heuristics disabled");
+            ProcessStartInfo processStartInfo1 = new ProcessStartInfo("netsh.exe", "interface tcp set heuristics disabled");
             processStartInfo1.WindowStyle = ProcessWindowStyle.Hidden;
 
             // Waiting for exit runs the two netsh commands one after the other, and keeps the
             // confirmation from showing before both have finished.
             Process.Start(processStartInfo1).WaitForExit();
 
-            ProcessStartInfo processStartInfo2 = new ProcessStartInfo("netsh.exe ", "interface tcp set global autotuninglevel=disabled");
+            ProcessStartInfo processStartInfo2 = new ProcessStartInfo("netsh.exe", "interface tcp set global autotuninglevel=disabled");
             processStartInfo2.WindowStyle = ProcessWindowStyle.Hidden;
 
             Process.Start(processStartInfo2).WaitForExit();
