@@ -1,3 +1,6 @@
+using System;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -21,6 +24,29 @@ namespace RDP_beschleunigen.Tests
             form.Show();
             ((Button)form.Controls["btBeenden"]).PerformClick();
             Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void StartenRunsNetshTwiceThenConfirms()
+        {
+            string state = Path.GetTempFileName();
+            Environment.SetEnvironmentVariable("NETSH_STATE", state);
+            var form = new FRDP();
+            form.Show();
+            var closeConfirmation = new Timer { Interval = 200 };
+            closeConfirmation.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                    box.Close();
+            };
+            closeConfirmation.Start();
+            ((Button)form.Controls["btStarten"]).PerformClick();
+            closeConfirmation.Stop();
+
+            Assert.Equal(new[] { "heuristics=disabled", "autotuninglevel=disabled" }, File.ReadAllLines(state));
+            Assert.False(form.Controls["btStarten"].Enabled);
+            Assert.Equal("Beenden", form.Controls["btBeenden"].Text);
+            form.Close();
         }
     }
 }
