@@ -70,12 +70,18 @@ namespace RDP_beschleunigen
 
             // Waiting for exit runs the two netsh commands one after the other, and keeps the
             // confirmation from showing before both have finished.
-            Process.Start(processStartInfo1).WaitForExit();
+            using (Process process1 = Process.Start(processStartInfo1))
+            {
+                process1.WaitForExit();
+            }
 
             ProcessStartInfo processStartInfo2 = new ProcessStartInfo("netsh.exe", "interface tcp set global autotuninglevel=disabled");
             processStartInfo2.WindowStyle = ProcessWindowStyle.Hidden;
 
-            Process.Start(processStartInfo2).WaitForExit();
+            using (Process process2 = Process.Start(processStartInfo2))
+            {
+                process2.WaitForExit();
+            }
             MessageBox.Show("Die Änderungen am System wurden durchgeführt");
             // Once the settings are applied, the start button is disabled and "Abbrechen" becomes
             // "Beenden", since there is nothing left to cancel.
