@@ -70,9 +70,11 @@ namespace RDP_beschleunigen
 
             // Waiting for exit runs the two netsh commands one after the other, and keeps the
             // confirmation from showing before both have finished.
+            bool succeeded;
             using (Process process1 = Process.Start(processStartInfo1))
             {
                 process1.WaitForExit();
+                succeeded = process1.ExitCode == 0;
             }
 
             ProcessStartInfo processStartInfo2 = new ProcessStartInfo("netsh.exe", "interface tcp set global autotuninglevel=disabled");
@@ -81,6 +83,14 @@ namespace RDP_beschleunigen
             using (Process process2 = Process.Start(processStartInfo2))
             {
                 process2.WaitForExit();
+                succeeded &= process2.ExitCode == 0;
+            }
+            // netsh exits with an error code when it can't change a setting, e.g. without
+            // administrator rights; the settings are then not applied and nothing is confirmed.
+            if (!succeeded)
+            {
+                MessageBox.Show("Die Änderungen am System konnten nicht durchgeführt werden");
+                return;
             }
             MessageBox.Show("Die Änderungen am System wurden durchgeführt");
             // Once the settings are applied, the start button is disabled and "Abbrechen" becomes

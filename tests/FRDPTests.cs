@@ -30,7 +30,28 @@ namespace RDP_beschleunigen.Tests
         public void StartenRunsNetshTwiceThenConfirms()
         {
             string state = Path.GetTempFileName();
-            Environment.SetEnvironmentVariable("NETSH_STATE", state);
+            var form = ClickStarten(state);
+
+            Assert.Equal(new[] { "heuristics=disabled", "autotuninglevel=disabled" }, File.ReadAllLines(state));
+            Assert.False(form.Controls["btStarten"].Enabled);
+            Assert.Equal("Beenden", form.Controls["btBeenden"].Text);
+            form.Close();
+        }
+
+        [Fact]
+        public void StartenConfirmsNothingWhenNetshFails()
+        {
+            string state = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            var form = ClickStarten(state);
+
+            Assert.True(form.Controls["btStarten"].Enabled);
+            Assert.Equal("Abbrechen", form.Controls["btBeenden"].Text);
+            form.Close();
+        }
+
+        private static FRDP ClickStarten(string netshState)
+        {
+            Environment.SetEnvironmentVariable("NETSH_STATE", netshState);
             var form = new FRDP();
             form.Show();
             var closeConfirmation = new Timer { Interval = 200 };
@@ -42,11 +63,7 @@ namespace RDP_beschleunigen.Tests
             closeConfirmation.Start();
             ((Button)form.Controls["btStarten"]).PerformClick();
             closeConfirmation.Stop();
-
-            Assert.Equal(new[] { "heuristics=disabled", "autotuninglevel=disabled" }, File.ReadAllLines(state));
-            Assert.False(form.Controls["btStarten"].Enabled);
-            Assert.Equal("Beenden", form.Controls["btBeenden"].Text);
-            form.Close();
+            return form;
         }
     }
 }
